@@ -1,4 +1,6 @@
 using UnityEngine;
+using System.Collections.Generic;
+using System.Reflection;
 
 public partial class GUI_Script : MonoBehaviour {
 	/// <summary>
@@ -63,5 +65,80 @@ public partial class GUI_Script : MonoBehaviour {
 		// Score_Title must be assigned in the Inspector, or reading its transform throws here. The
 		// cached position is relative to the title's parent.
 		Score_pos = Score_Title.transform.localPosition;
+	}
+
+	/// <summary>
+	/// Every frame, in this order: the current throw's mark from Score_currentRound, a pending
+	/// restart that clears the card, the running totals worked out from the marks alone, and a new
+	/// best score once Round10 is filled.
+	/// </summary>
+	void Update () {
+		// "X" strike (in the tenth frame a second or third throw can be one too), "/" spare (11),
+		// "-" none, else the count. Frame 0 (after a restart) marks nothing.
+		if(Round_current>=1&&Round_current<=10&&CurrentRound_which<=(Round_current==10?2:1))
+		{
+			string mark;
+			if(Score_currentRound==10&&(CurrentRound_which==0||Round_current==10)) mark="X";
+			else if(Score_currentRound==11) mark="/";
+			else if(Score_currentRound==0) mark="-";
+			else mark=Score_currentRound.ToString();
+			Field("Score_round_"+Round_current+"_"+(CurrentRound_which+1)).SetValue(null,mark);
+		}
+		if(BackTo_begin_status)
+		{
+			Round_current=0;
+			Score_currentRound=0;
+			CurrentRound_which=0;
+			// Every mark and total is a public static string of this class.
+			foreach(FieldInfo f in typeof(GUI_Script).GetFields(BindingFlags.Public|BindingFlags.Static))
+			{
+				if(f.FieldType==typeof(string)) f.SetValue(null,string.Empty);
+			}
+			BackTo_begin_status=false;
+		}
+		// The pins of every marked throw in order, and where each frame's throws start among them.
+		List<int> pins=new List<int>();
+		int[] first=new int[11];
+		int[] marked=new int[11];
+		for(int f=1;f<=10;f++)
+		{
+			first[f]=pins.Count;
+			for(int n=1;n<=(f==10?3:2)&&Mark(f,n)!=string.Empty;n++)
+			{
+				// A spare is what the throw before it in the frame left standing.
+				int before=(n>1&&pins[pins.Count-1]<10)?pins[pins.Count-1]:0;
+				pins.Add(Mark(f,n)=="X"?10:Mark(f,n)=="-"?0:Mark(f,n)=="/"?10-before:int.Parse(Mark(f,n)));
+				marked[f]++;
+			}
+		}
+		// A strike or a spare counts the next throws up to three in all (in the tenth frame its own
+		// bonus throws), an open frame its two; each total stays empty until they are marked.
+		int total=0;
+		bool known=true;
+		for(int f=1;f<=10;f++)
+		{
+			bool bonus=Mark(f,1)=="X"||Mark(f,2)=="/";
+			int need=bonus?3:2;
+			known=known&&marked[f]>=(Mark(f,1)=="X"?1:2)&&pins.Count>=first[f]+need;
+			for(int k=0;known&&k<need;k++)
+			{
+				total+=pins[first[f]+k];
+			}
+			Field("Round"+f).SetValue(null,known?total.ToString():string.Empty);
+		}
+		if(Round10!=string.Empty&&int.Parse(Round10)>PlayerPrefs.GetInt("Best_Score",0))
+		{
+			PlayerPrefs.SetInt("Best_Score",int.Parse(Round10));
+		}
+	}
+
+	static FieldInfo Field(string name)
+	{
+		return typeof(GUI_Script).GetField(name);
+	}
+
+	static string Mark(int round, int which)
+	{
+		return (string)Field("Score_round_"+round+"_"+which).GetValue(null);
 	}
 }
