@@ -75,6 +75,18 @@ public class PlayerScript_Test : MonoBehaviour {
 
 	private bool fuzhu_Enter_bianyuan=false;
 	private bool fuzhu_ShowLabel_Close_TeachLabel=false;
+
+	/// <summary>
+	/// Set on the two-player scene's ball: the throw then reads and sets twoplay_GlobalScript and
+	/// twoplay_bowlingControl_Score_NGUIPicture in place of the one-player scripts.
+	/// </summary>
+	public bool twoplay;
+	private bool Show_teach { get { return twoplay ? twoplay_GlobalScript.twoplay_Show_teach : GlobalScript.Show_teach; } }
+	private int Escape_Count { get { return twoplay ? twoplay_GlobalScript.Escape_Count : GlobalScript.Escape_Count; } }
+	private bool Camera_follow_Judge { set { if(twoplay) twoplay_GlobalScript.Camera_follow_Judge = value; else GlobalScript.Camera_follow_Judge = value; } }
+	private bool Reset_rigidbody_isKinematic { set { if(twoplay) twoplay_GlobalScript.Reset_rigidbody_isKinematic = value; else GlobalScript.Reset_rigidbody_isKinematic = value; } }
+	private bool GameState_Judge { set { if(twoplay) twoplay_GlobalScript.GameState_Judge = value; else GlobalScript.GameState_Judge = value; } }
+	private bool BackTo_beginPos { set { if(twoplay) twoplay_bowlingControl_Score_NGUIPicture.BackTo_beginPos = value; else bowlingControl_Score_NGUIPicture.BackTo_beginPos = value; } }
 	
 	
 	void Start ()
@@ -97,7 +109,7 @@ public class PlayerScript_Test : MonoBehaviour {
 			battles_pos[i] = obj.transform.position;
 		}
 		Trail.Show_Or_NotShow=true;
-		if(GlobalScript.Show_teach)
+		if(Show_teach)
 		{
 			fuzhu_ShowLabel_Close_TeachLabel=true;
 		}
@@ -119,7 +131,7 @@ public class PlayerScript_Test : MonoBehaviour {
 			sound_On=false;
 		}
 		//出现教学界面就直接隐藏之
-		if((fuzhu_ShowLabel_Close_TeachLabel==true&&GlobalScript.Show_teach==false) && Input.touchCount > 0)
+		if((fuzhu_ShowLabel_Close_TeachLabel==true&&Show_teach==false) && Input.touchCount > 0)
 		{
 			if (Input.GetTouch(0).phase == TouchPhase.Began) 
 			{
@@ -127,7 +139,7 @@ public class PlayerScript_Test : MonoBehaviour {
 			}
 		}
 		// An odd Escape_Count means the game is paused, so no input is processed.
-		if(GlobalScript.Escape_Count%2==0&&fuzhu_ShowLabel_Close_TeachLabel==false)
+		if(Escape_Count%2==0&&fuzhu_ShowLabel_Close_TeachLabel==false)
 		{
 			switch (gamestate)
 			{
@@ -214,7 +226,7 @@ public class PlayerScript_Test : MonoBehaviour {
 			}
 			if(Input.touchCount!=0)
 			{
-				GlobalScript.Reset_rigidbody_isKinematic=true;
+				Reset_rigidbody_isKinematic=true;
 			}
 			
 		}
@@ -330,8 +342,8 @@ public class PlayerScript_Test : MonoBehaviour {
 		float torqueForce = adjustTorqueForce(start , end, deltaTime);
 
 		this.transform.rigidbody.AddForce(torqueForce, 0, forceZ);
-		GlobalScript.Camera_follow_Judge = true;
-		bowlingControl_Score_NGUIPicture.BackTo_beginPos = false;
+		Camera_follow_Judge = true;
+		BackTo_beginPos = false;
 		return true;
 	}
 	
@@ -551,12 +563,12 @@ public class PlayerScript_Test : MonoBehaviour {
 		if(!isBattleMoving_Test2() || !isBattleMoving_Test3())
 		{
 			colliderEndTime=Environment.TickCount;
-			GlobalScript.GameState_Judge=true;
+			GameState_Judge=true;
 		}
 		else if(!isBattleMoving_Test1() || (Environment.TickCount - colliderStartTime)>2000)
 		{
 			colliderEndTime=Environment.TickCount;
-			GlobalScript.GameState_Judge=true;
+			GameState_Judge=true;
 		}
 	}
 	
