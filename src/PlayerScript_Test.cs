@@ -344,6 +344,8 @@ public class PlayerScript_Test : MonoBehaviour {
 		this.transform.rigidbody.AddForce(torqueForce, 0, forceZ);
 		Camera_follow_Judge = true;
 		BackTo_beginPos = false;
+		// The two-player turn banner stays up until its player throws.
+		if(twoplay) twoplay_GlobalScript.Show_whoseTurn = false;
 		return true;
 	}
 	

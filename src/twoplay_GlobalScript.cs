@@ -473,8 +473,9 @@ public class twoplay_GlobalScript : MonoBehaviour {
 
                         // Mirror of player1's branch, using the p2 fields. Player2 is the last to
                         // play, so the paths that finish the tenth frame end the match instead of
-                        // handing over the turn.
-                        if ((Who_isplaying == "player2") && (Limit_another == false))
+                        // handing over the turn. An else: player1's branch may have handed over the
+                        // turn and already cleared Limit_another through Reset_variables.
+                        else if ((Who_isplaying == "player2") && (Limit_another == false))
                         {
                             //计算第 三 轮的Strike
                             Player2_int_strike_Continuous = 0;
