@@ -85,6 +85,8 @@ public class Game
 				said.Add("commands: wait S, click NAME, key escape, tap X Y, throw PINS [X1 Y1 X2 Y2]");
 				break;
 		}
+		// A scene shows once its first frame has run.
+		if (scenesLoaded.Count > 0 && !Quit) Engine.Frame();
 		PlayerPrefs.Save();
 		return Changes(said);
 	}
@@ -180,7 +182,8 @@ public class Game
 		foreach (Material m in Material.All)
 		{
 			string wears = ReferenceEquals(m.mainTexture, null) ? "nothing" : m.mainTexture.name, before;
-			if (worn.TryGetValue(m.name, out before) ? before != wears : wears != "nothing") lines.Add("texture: " + m.name + " wears " + wears);
+			if (wears == "nothing") continue;
+			if (!worn.TryGetValue(m.name, out before) || before != wears) lines.Add("texture: " + m.name + " wears " + wears);
 			worn[m.name] = wears;
 		}
 		Dictionary<string, object> nowPrefs = new Dictionary<string, object>(PlayerPrefs.All);

@@ -59,6 +59,7 @@ namespace UnityEngine
 			foreach (GameObject go in objects.ToList())
 				if (!go.keep) go.DestroyNow();
 			objects.RemoveAll(o => o.destroyed);
+			Material.All.Clear();
 			SceneName = name;
 			pendingAwake = new List<Behaviour>();
 			build();
