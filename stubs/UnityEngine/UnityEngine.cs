@@ -306,7 +306,10 @@ namespace UnityEngine
 
 		static readonly Dictionary<Tuple<Type, string>, MethodInfo> messages = new Dictionary<Tuple<Type, string>, MethodInfo>();
 
-		/// <summary>Calls a message by name, private methods included, as Unity does.</summary>
+		/// <summary>
+		/// Calls a message by name, private methods included, as Unity does. An exception ends only
+		/// that call: it is recorded, as Unity logs it, and the frame goes on.
+		/// </summary>
 		internal void Send(string method)
 		{
 			Tuple<Type, string> key = Tuple.Create(GetType(), method);
@@ -320,7 +323,7 @@ namespace UnityEngine
 			if (m != null)
 			{
 				try { m.Invoke(this, null); }
-				catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+				catch (TargetInvocationException e) { Engine.Records.Add("error: " + e.InnerException.GetType().Name + " in " + GetType().Name + "." + method); }
 			}
 		}
 	}
