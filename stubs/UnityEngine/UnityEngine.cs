@@ -358,9 +358,12 @@ namespace UnityEngine
 		internal void Step(float dt)
 		{
 			if (destroyed || !gameObject.active) return;
-			velocity += force * dt;
+			if (!isKinematic)
+			{
+				velocity += force * dt;
+				transform.position += velocity * dt;
+			}
 			force = Vector3.zero;
-			if (!isKinematic) transform.position += velocity * dt;
 		}
 	}
 
