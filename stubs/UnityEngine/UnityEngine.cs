@@ -386,12 +386,12 @@ namespace UnityEngine
 		/// <summary>A music source: a played clip loops until Pause or Stop.</summary>
 		public bool loop;
 		float endTime;
-		bool playing, paused;
+		bool playing;
 
 		/// <summary>True from Play or PlayOneShot until the clip's length has passed in game time.</summary>
 		public bool isPlaying { get { return playing && (loop || Engine.GameTime < endTime); } }
 
-		public void Play() { Begin(clip, Engine.GameTime); }
+		public void Play() { Begin(clip, 0); }
 
 		public void PlayOneShot(AudioClip c) { Begin(c, isPlaying ? endTime : 0); }
 
@@ -399,7 +399,6 @@ namespace UnityEngine
 		{
 			Engine.Records.Add("sound: play " + Name(c));
 			playing = true;
-			paused = false;
 			endTime = Math.Max(from, Engine.GameTime + (ReferenceEquals(c, null) ? 0 : c.length));
 		}
 
@@ -409,14 +408,13 @@ namespace UnityEngine
 			if (!isPlaying) return;
 			Engine.Records.Add("sound: pause " + Name(clip));
 			playing = false;
-			paused = true;
 		}
 
 		public void Stop()
 		{
-			if (!isPlaying && !paused) return;
+			if (!isPlaying) return;
 			Engine.Records.Add("sound: stop " + Name(clip));
-			playing = paused = false;
+			playing = false;
 		}
 
 		static string Name(AudioClip c) { return ReferenceEquals(c, null) ? "nothing" : c.name; }
@@ -634,28 +632,27 @@ namespace UnityEngine
 		public GUISkin(string name) { this.name = name; }
 	}
 
-	/// <summary>Records what each OnGUI pass draws, in order; nothing is rendered.</summary>
+	/// <summary>Records the labels that each OnGUI pass draws, in order; nothing is rendered.</summary>
 	public static class GUI
 	{
 		public static GUISkin skin;
-		static List<string> drawing = new List<string>(), textures = new List<string>();
-		/// <summary>The labels and textures drawn by the last frame's OnGUI pass.</summary>
-		public static List<string> Labels = new List<string>(), Textures = new List<string>();
+		static List<string> drawing = new List<string>();
+		/// <summary>The labels drawn by the last frame's OnGUI pass.</summary>
+		public static List<string> Labels = new List<string>();
 
 		internal static void Begin()
 		{
 			drawing = new List<string>();
-			textures = new List<string>();
 		}
 
 		internal static void End()
 		{
 			Labels = drawing;
-			Textures = textures;
 		}
 
 		public static void Label(Rect position, string text) { drawing.Add(text); }
-		public static void DrawTexture(Rect position, Texture image) { textures.Add(ReferenceEquals(image, null) ? "nothing" : image.name); }
+		/// <summary>Full-screen art (the splash, the loading covers): nothing to print.</summary>
+		public static void DrawTexture(Rect position, Texture image) { }
 	}
 
 	public struct Rect
