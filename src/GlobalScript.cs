@@ -547,8 +547,8 @@ public class GlobalScript : MonoBehaviour
 						}
 						else if(GUI_Script.Round_current==9)
 						{
-							// A strike in frame nine sets this flag, which allows the extra throws
-							// checked in frame ten.
+							// A strike on frame ten's first ball (Round_current moves on to 10 only
+							// here) sets this flag, which allows the extra throws checked in frame ten.
 							round_10_moreTwice = true;
 							int_strike_Continuous+=1;
 							if(int_strike_Continuous>=3)

@@ -370,7 +370,7 @@ public class PlayerScript_Test : MonoBehaviour {
 		}
 		
 		// Maps the clamped value to a force: -3 gives 360 and -5.5 gives 810.
-		var computerforce = gameforce * MIN_BALL_FORWARD_FORCE + (-1)*MIN_BALL_FORWARD_FORCE;
+		var computerforce = gameforce * MIN_BALL_FORWARD_FORCE + MIN_BALL_FORWARD_FORCE;
 		return computerforce;
 	}
 	

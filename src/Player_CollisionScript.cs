@@ -50,25 +50,26 @@ public class Player_CollisionScript : MonoBehaviour  {
 
 	void Awake()
 	{
-		// The saved key has the form "group_index"; group 0 uses the same textures as group 1.
+		// The saved key has the form "group_index"; group 0 uses the same textures as group 4, as the
+		// choosing screen shows it.
 		string ball_tex_solution = PlayerPrefs.GetString("ball_tex","0_1");
 		//根据保存的球类型设置球的贴图
 		switch(ball_tex_solution)
 		{
 			case "0_1":
-				this.renderer.material.mainTexture =  one_ball_1;
+				this.renderer.material.mainTexture =  four_ball_1;
 			break;
 			case "0_2":
-				this.renderer.material.mainTexture =  one_ball_2;
+				this.renderer.material.mainTexture =  four_ball_2;
 			break;	
 			case "0_3":
-				this.renderer.material.mainTexture =  one_ball_3;
+				this.renderer.material.mainTexture =  four_ball_3;
 			break;	
 			case "0_4":
-				this.renderer.material.mainTexture =  one_ball_4;
+				this.renderer.material.mainTexture =  four_ball_4;
 			break;	
 			case "0_5":
-				this.renderer.material.mainTexture =  one_ball_5;
+				this.renderer.material.mainTexture =  four_ball_5;
 			break;	
 			case "1_1":
 				this.renderer.material.mainTexture =  one_ball_1;

@@ -171,8 +171,9 @@ public class bowlingControl_Score_NGUIPicture : MonoBehaviour
 					break;
 				}
 			}
-			// Even Escape_Count means not paused; a fallen pin's marker is never restored here.
-			if(GlobalScript.Escape_Count%2 == 0 && !WhetherTo_Hide && !ButtonShow_Script.Show_NGUI_Not && !Camera.main.GetComponent<GUI_Script>().Main_Retry_BtnDown)
+			// Even Escape_Count means not paused; a fallen pin's marker is never restored here, nor any
+			// marker once the game is over.
+			if(GlobalScript.Escape_Count%2 == 0 && !WhetherTo_Hide && !ButtonShow_Script.Show_NGUI_Not && !ButtonShow_Script.GameOver && !Camera.main.GetComponent<GUI_Script>().Main_Retry_BtnDown)
 			{
 				int index;
 				index = int.Parse(transform.name.Remove(0,4));

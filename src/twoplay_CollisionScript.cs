@@ -60,22 +60,22 @@ public class twoplay_CollisionScript : MonoBehaviour {
         // ball changes and the shared material keeps its texture.
         switch (PlayerPrefs.GetString("ball_tex", "0_1"))
         {
-            // Set 0 maps to the same textures as set 1, so "0_3" and "1_3" look identical. There
+            // Set 0 maps to the same textures as set 4, so "0_3" and "4_3" look identical. There
             // are eight key sets but only seven texture groups.
             case "0_1":
-                transform.renderer.material.mainTexture = one_ball_1;
+                transform.renderer.material.mainTexture = four_ball_1;
                 break;
             case "0_2":
-                transform.renderer.material.mainTexture = one_ball_2;
+                transform.renderer.material.mainTexture = four_ball_2;
                 break;
             case "0_3":
-                transform.renderer.material.mainTexture = one_ball_3;
+                transform.renderer.material.mainTexture = four_ball_3;
                 break;
             case "0_4":
-                transform.renderer.material.mainTexture = one_ball_4;
+                transform.renderer.material.mainTexture = four_ball_4;
                 break;
             case "0_5":
-                transform.renderer.material.mainTexture = one_ball_5;
+                transform.renderer.material.mainTexture = four_ball_5;
                 break;
 
             case "1_1":

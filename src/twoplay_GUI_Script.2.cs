@@ -1825,20 +1825,20 @@ public partial class twoplay_GUI_Script : MonoBehaviour
 					{
 						if(Score_round_10_3 != string.Empty)
 						{
-							if(Score_round_10_3 == "X")								// 10라운드 세번째 샷이 스핏이면...
+							if(Score_round_10_3 == "/")								// 10라운드 세번째 샷이 스페어이면
 							{
-								// Strike, gutter, strike: 10 + 0 + 10 = 20.
+								// Strike, gutter, then the rest of the pins, "/": 10 + 0 + 10 = 20.
 								int temp = int.Parse(Round9) + 20;
 								Round10 = temp.ToString();
 							}
 							else if(Score_round_10_3 == "-")						// 10라운드 세번째 샷이 거터이면...
 							{
-								int temp = int.Parse(Round9);
+								int temp = int.Parse(Round9) + 10;
 								Round10 = temp.ToString();
 							}
 							else													// 나머지 숫자를 처리합니다.
 							{
-								int temp = int.Parse(Round9) + int.Parse(Score_round_10_3);
+								int temp = int.Parse(Round9) + 10 + int.Parse(Score_round_10_3);
 								Round10 = temp.ToString();
 							}
 						}
@@ -3680,19 +3680,19 @@ public partial class twoplay_GUI_Script : MonoBehaviour
 					{
 						if(twoplay_p2_Score_round_10_3 != string.Empty)
 						{
-							if(twoplay_p2_Score_round_10_3 == "X")								// 10라운드 세번째 샷이 스핏이면...
+							if(twoplay_p2_Score_round_10_3 == "/")								// 10라운드 세번째 샷이 스페어이면
 							{
 								int temp = int.Parse(twoplay_p2_Round9) + 20;
 								twoplay_p2_Round10 = temp.ToString();
 							}
 							else if(twoplay_p2_Score_round_10_3 == "-")						// 10라운드 세번째 샷이 거터이면...
 							{
-								int temp = int.Parse(twoplay_p2_Round9);
+								int temp = int.Parse(twoplay_p2_Round9) + 10;
 								twoplay_p2_Round10 = temp.ToString();
 							}
 							else													// 나머지 숫자를 처리합니다.
 							{
-								int temp = int.Parse(twoplay_p2_Round9) + int.Parse(twoplay_p2_Score_round_10_3);
+								int temp = int.Parse(twoplay_p2_Round9) + 10 + int.Parse(twoplay_p2_Score_round_10_3);
 								twoplay_p2_Round10 = temp.ToString();
 							}
 						}

@@ -746,9 +746,9 @@ public class twoplay_GlobalScript : MonoBehaviour {
                                 }
                                 else
                                 {
-                                    // A strike in frame 9 advances player1 into frame 10, sets
-                                    // round_10_moreTwice and keeps the turn with player1. The pins
-                                    // are reset after the effect.
+                                    // A strike on frame 10's first ball (Round_current is still 9)
+                                    // advances player1 into frame 10, sets round_10_moreTwice and
+                                    // keeps the turn with player1. The pins are reset after the effect.
                                     if (twoplay_GUI_Script.Round_current == 9)
                                     {
                                         round_10_moreTwice = true;

@@ -167,8 +167,8 @@ public class twoplay_bowlingControl_Score_NGUIPicture : MonoBehaviour
 					break;
 				}
 			}
-			// Unlike the one-player version, the retry flag does not block restoring here.
-			if(twoplay_GlobalScript.Escape_Count%2 == 0 && !WhetherTo_Hide && !twoplay_ButtonShow_Script.Show_NGUI_Not)
+			// As in the one-player version, the retry flag and game over block restoring here.
+			if(twoplay_GlobalScript.Escape_Count%2 == 0 && !WhetherTo_Hide && !twoplay_ButtonShow_Script.Show_NGUI_Not && !twoplay_ButtonShow_Script.GameOver && !Camera.main.GetComponent<twoplay_GUI_Script>().Main_Retry_BtnDown)
 			{
 				int index;
 				index = int.Parse(transform.name.Remove(0,4));

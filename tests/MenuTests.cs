@@ -74,6 +74,12 @@ public class MenuTests
 		Assert.Equal("5_1", PlayerPrefs.GetString("ball_tex"));
 		p.Do("tap 136 192", "click StartBtn", "click OnePlay_btn", "wait 0.1");
 		Assert.Contains("texture: Play_Obj(Clone) wears five_ball_2", p.Said);
+
+		// With no lane look chosen yet the screen shows the fourth look's balls, and so does the game.
+		p = AtMainMenu();
+		p.Do("click PlayBtn", "tap 344 192", "click StartBtn", "click OnePlay_btn", "wait 0.1");
+		Assert.Contains("texture: ball_4 wears four_ball_4", p.Said);
+		Assert.Contains("texture: Play_Obj(Clone) wears four_ball_4", p.Said);
 	}
 
 	[Fact]

@@ -118,5 +118,25 @@ public class TwoPlayerTests
 		Player p = new Player();
 		p.Do("wait 4.1", "click PlayBtn", "click Item6", "tap 448 192", "click StartBtn", "click TwoPlay_btn");
 		Assert.Contains("texture: Player_Obj(Clone) wears seven_ball_5", p.Said);
+		p = new Player();
+		p.Do("wait 4.1", "click PlayBtn", "tap 32 192", "click StartBtn", "click TwoPlay_btn");
+		Assert.Contains("texture: Player_Obj(Clone) wears four_ball_1", p.Said);
+	}
+
+	[Fact]
+	public void A_tenth_frame_strike_counts_its_ten_whatever_follows_it()
+	{
+		// Player 1: X - -, then X - 3, then X - /; player 2: X - 3, X - /, X - -.
+		string[][] tenths = { new[] { "-", "-" }, new[] { "-", "1,2,3" }, new[] { "-", "all" } };
+		string[] totals = { "10", "13", "20" };
+		Player p = Player.InGame(two: true);
+		for (int game = 0; game < 3; game++)
+		{
+			if (game > 0) p.Do("click GameOver_retry_btn");
+			p.Said.Clear();
+			Throws(p, Gutters.Concat(new[] { "all" }).Concat(tenths[game]).Concat(new[] { "all" }).Concat(tenths[(game + 1) % 3]).ToArray());
+			Assert.Contains("label GameOver_player1_name_label: Player1: " + totals[game], p.Said);
+			Assert.Contains("label GameOver_player2_name_label: Player2: " + totals[(game + 1) % 3], p.Said);
+		}
 	}
 }
