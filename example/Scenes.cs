@@ -136,7 +136,7 @@ public class Scenes
 		s.Add<Judge_Quit>("Judge_Quit");
 		s.Add<Advertisement_Change>("Judge_Quit");
 		s.Add<Click_Script>("QuitBtn");
-		s.Add<UIButtonScale__btn>("QuitBtn");
+		s.Add<UIButtonScale>("QuitBtn");
 		s.Add<Cancel_Script>("CancelBtn");
 	}
 

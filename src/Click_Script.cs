@@ -22,9 +22,9 @@ public class Click_Script : MonoBehaviour {
 			
 			if(time>1)
 			{
-				if(this.transform.GetComponent<UIButtonScale__btn>()!=null)
+				if(this.transform.GetComponent<UIButtonScale>()!=null)
 				{
-					Destroy(this.transform.GetComponent<UIButtonScale__btn>());
+					Destroy(this.transform.GetComponent<UIButtonScale>());
 				}
 				Judge_Quit.Judge_quit=true;
 			}

@@ -53,5 +53,5 @@ public class TweenTransform : UITweener
 	}
 }
 
-/// <summary>The button-scale component under this game's name; Click_Script only finds and destroys it.</summary>
-public class UIButtonScale__btn : MonoBehaviour { }
+/// <summary>The button-scale component; Click_Script only finds and destroys it.</summary>
+public class UIButtonScale : MonoBehaviour { }
