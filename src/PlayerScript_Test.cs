@@ -370,8 +370,7 @@ public class PlayerScript_Test : MonoBehaviour {
 		}
 		
 		// Maps the clamped value to a force: -3 gives 360 and -5.5 gives 810.
-		var computerforce = gameforce * MIN_BALL_FORWARD_FORCE + MIN_BALL_FORWARD_FORCE;
-		return computerforce;
+		return gameforce * MIN_BALL_FORWARD_FORCE + MIN_BALL_FORWARD_FORCE;
 	}
 	
 	float adjustTorqueForce(Vector2 start, Vector2 end, int deltaTime)
@@ -421,8 +420,7 @@ public class PlayerScript_Test : MonoBehaviour {
 			{
 				horizontalForce = 1f;
 			}
-			var response =  horizontalForce * -1 * MAX_BALL_HORIZONTAL_FORCE;
-			return response;
+			return horizontalForce * -1 * MAX_BALL_HORIZONTAL_FORCE;
 		}
 		return force;
 	}
@@ -433,9 +431,7 @@ public class PlayerScript_Test : MonoBehaviour {
 		float perSec = distance / delta;
 
 		// For example, a 60 px bow over 200 ms is 0.3 px/ms, and 0.3/0.15*55*0.2 gives 22.
-		var response = perSec / 0.15f * -1f * MAX_BALL_HORIZONTAL_FORCE*0.2f;
-
-		return response;
+		return perSec / 0.15f * -1f * MAX_BALL_HORIZONTAL_FORCE*0.2f;
 	}
 	
 	void onGameRunning()
