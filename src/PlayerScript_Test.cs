@@ -558,12 +558,12 @@ public class PlayerScript_Test : MonoBehaviour {
 	{
 		// Ends the frame once every pin is behind z 11.2 or at or below height 0.14, or once all
 		// pins have stopped or 2 s have passed.
-		if(!isBattleMoving_Test2() || !isBattleMoving_Test3())
+		if(!isBattleOnLane() || !isBattleAboveFloor())
 		{
 			colliderEndTime=Environment.TickCount;
 			GameState_Judge=true;
 		}
-		else if(!isBattleMoving_Test1() || (Environment.TickCount - colliderStartTime)>2000)
+		else if(!isBattleMoving() || (Environment.TickCount - colliderStartTime)>2000)
 		{
 			colliderEndTime=Environment.TickCount;
 			GameState_Judge=true;
@@ -571,7 +571,7 @@ public class PlayerScript_Test : MonoBehaviour {
 	}
 	
 	//检查每一个球的运动速度是不是到0了
-	bool isBattleMoving_Test1()
+	bool isBattleMoving()
 	{
 		bool res = false;
 		for(int i=0;i<battles.Length;i++)
@@ -588,7 +588,7 @@ public class PlayerScript_Test : MonoBehaviour {
 	
 	
 	//检查球有没有出pin区域之外
-	bool isBattleMoving_Test2()
+	bool isBattleOnLane()
 	{
 		bool res = false;
 		for(int i=0;i<battles.Length;i++)
@@ -603,7 +603,7 @@ public class PlayerScript_Test : MonoBehaviour {
 		return res;
 	}
 	
-	bool isBattleMoving_Test3()
+	bool isBattleAboveFloor()
 	{
 		bool res = false;
 		for(int i=0;i<battles.Length;i++)
