@@ -439,7 +439,7 @@ public class PlayerScript_Test : MonoBehaviour {
 		Vector3 pos = transform.position;
 		Vector3 ballFactor = rigidbody.velocity;
 		// Curve is applied only after z 3, and only while x is between -0.8 and 0.8.
-		if(pos.x > -0.8f && pos.x < GUTTER_BALL_MIN_AMPLIFER && pos.z > 3)
+		if(pos.x > -0.8f && pos.x < 0.8f && pos.z > 3)
 		{
 			// Both branches apply the same force.
 			if(Time.deltaTime < 20)
@@ -482,16 +482,15 @@ public class PlayerScript_Test : MonoBehaviour {
 					{
 						if(obj.rigidbody.velocity.y > 0)
 						{
-							obj.rigidbody.velocity = new Vector3(obj.rigidbody.velocity.x, obj.rigidbody.velocity.y*GUTTER_BALL_MIN_AMPLIFER,obj.rigidbody.velocity.z*0.9f);
+							obj.rigidbody.velocity = new Vector3(obj.rigidbody.velocity.x, obj.rigidbody.velocity.y*0.8f,obj.rigidbody.velocity.z*0.9f);
 						}
 						else
 						{
 							obj.rigidbody.velocity = new Vector3(obj.rigidbody.velocity.x, obj.rigidbody.velocity.y*1.1f,obj.rigidbody.velocity.z*0.9f);
 						}
 					}
-					// This compares position with a speed constant, so the pin is bounced back
-					// once its z passes 14.
-					if(battle_now_pos.z > MIN_BALL_ROLLING_SPEED)
+					// The pin is bounced back once its z passes 14.
+					if(battle_now_pos.z > 14f)
 					{
 						battle_factor.z *= -0.15f;
 						obj.rigidbody.velocity = battle_factor;
