@@ -1,18 +1,14 @@
 using UnityEngine;
-using System.Collections.Generic;
 
 /// <summary>
 /// NGUI calls OnClick on the clicked item. Item0 to Item6 map to SceneTexture 1 to 7. Any other
 /// name does nothing.
 /// </summary>
 public class ItemClick_Script : MonoBehaviour {
-	private string name;
-	static Dictionary<string,int> item_dict;
 	
 	void OnClick()
     {
-		name = transform.name;
-		switch(name)
+		switch(transform.name)
 		{
 				case "Item0":
 						PlayerPrefs.SetInt("SceneTexture", 1);

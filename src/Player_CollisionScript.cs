@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Collections.Generic;
 
 public class Player_CollisionScript : MonoBehaviour  {
 	
@@ -45,8 +44,6 @@ public class Player_CollisionScript : MonoBehaviour  {
 	public Texture seven_ball_3;
 	public Texture seven_ball_4;
 	public Texture seven_ball_5;
-
-	private static Dictionary<string, int> l;
 
 	void Awake()
 	{
