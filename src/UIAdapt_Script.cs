@@ -10,9 +10,7 @@ public class UIAdapt_Script : MonoBehaviour
 	/// </summary>
 	void Update () 
 	{
-		Rect pixel;
-		pixel = new Rect();
-		pixel = ui_cam.pixelRect;
+		Rect pixel = ui_cam.pixelRect;
 		float pixel_x;
 		float pixel_y;
 		pixel_x = (pixel.xMin+pixel.xMax)*0.5f;
