@@ -1336,7 +1336,7 @@ public class twoplay_GlobalScript : MonoBehaviour {
 							PlayerPrefs.SetInt("sound",6);
 						}
 						break;
-					case 1:		//strike声音
+					case 1:		//spare声音
 						if(!sound.isPlaying)
 						{
 							sound.volume = 0.9F;
@@ -1344,7 +1344,7 @@ public class twoplay_GlobalScript : MonoBehaviour {
 							PlayerPrefs.SetInt("sound",6);
 						}
 						break;
-					case 2:		//spare声音
+					case 2:		//strike声音
 						if(!sound.isPlaying)
 						{
 							sound.volume = 0.7F;
